@@ -1,0 +1,16 @@
+using ZalnefenECard.OperationComponent;
+using System.Windows.Forms;
+
+namespace ECard78
+{
+    public class frmSFAllowanceAdd : ECard78.frmBaseDialog
+    {
+        /// <summary>
+        /// Runs once per process, before this dialog is first used, so Startup comes first.
+        /// </summary>
+        static frmSFAllowanceAdd()
+        {
+            ZalnefenBrinoZa.Startup();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace ECard78
+{
+    public class frmSFAllowanceDown : ECard78.frmSFMacBase
+    {
+        /// <summary>
+        /// Runs once per process, before this form is first used, so Startup comes first.
+        /// </summary>
+        static frmSFAllowanceDown()
+        {
+            ZalnefenBrinoZa.Startup();
+        }
+    }
+}

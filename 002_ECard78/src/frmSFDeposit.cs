@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+using ZalnefenECard.OperationComponent;
+using ZalnefenECard.ConnectMachine;
+using ZalnefenECard.BaseSetting;
+
+namespace ECard78
+{
+    public class frmSFDeposit : ECard78.frmBaseDialog
+    {
+        /// <summary>
+        /// Runs once per process, before this dialog is first used, so Startup is called ahead of
+        /// any form code.
+        /// </summary>
+        static frmSFDeposit()
+        {
+            ZalnefenBrinoZa.Startup();
+        }
+    }
+}

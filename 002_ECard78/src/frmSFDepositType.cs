@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using ZalnefenECard.OperationComponent;
+
+namespace ECard78
+{
+    public class frmSFDepositType : ECard78.frmBaseMDIChildGrid
+    {
+        /// <summary>
+        /// Runs once per process, before this grid form is first used, so Startup comes first.
+        /// </summary>
+        static frmSFDepositType()
+        {
+            ZalnefenBrinoZa.Startup();
+        }
+    }
+}

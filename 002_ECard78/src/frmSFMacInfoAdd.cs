@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace ECard78
+{
+    public class frmSFMacInfoAdd : ECard78.frmBaseDialog
+    {
+        /// <summary>
+        /// Runs once per process, before this dialog is first used, so Startup comes first.
+        /// </summary>
+        static frmSFMacInfoAdd()
+        {
+            ZalnefenBrinoZa.Startup();
+        }
+    }
+}

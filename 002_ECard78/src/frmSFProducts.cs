@@ -1,0 +1,13 @@
+namespace ECard78
+{
+    public class frmSFProducts : ECard78.frmBaseMDIChildReport
+    {
+        /// <summary>
+        /// Runs once per process, before this form is first used, so Startup comes first.
+        /// </summary>
+        static frmSFProducts()
+        {
+            ZalnefenBrinoZa.Startup();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using ZalnefenECard.OperationComponent;
+
+namespace ECard78
+{
+    public class frmSFReportCustom : ECard78.frmBaseReport
+    {
+        /// <summary>
+        /// Runs once per process, before this report is first used, so Startup comes first.
+        /// </summary>
+        static frmSFReportCustom()
+        {
+            ZalnefenBrinoZa.Startup();
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Windows.Forms;
+using ZalnefenECard.OperationComponent;
+
+namespace ECard78
+{
+	public partial class frmSFReportOrderTotal : ECard78.frmBaseMDIChildReportPrint
+    {
+        /// <summary>
+        /// Runs once per process, before this form is first used, so Startup is called ahead of any
+        /// form code.
+        /// </summary>
+        static frmSFReportOrderTotal()
+        {
+            ZalnefenBrinoZa.Startup();
+        }
+
+        /// <summary>
+        /// Typing in the operator box clears txtLinkManID.Tag, so a stored value is dropped once
+        /// the text is edited.
+        /// </summary>
+        private void txtOperatorGuy_KeyPress(object sender , System.Windows.Forms.KeyPressEventArgs e)
+        {
+            this.txtLinkManID.Tag = null;
+        }
+    }
+}

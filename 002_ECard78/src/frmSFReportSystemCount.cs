@@ -1,0 +1,13 @@
+namespace ECard78
+{
+    public class frmSFReportSystemCount : ECard78.frmBaseMDIChildReportPrint
+    {
+        /// <summary>
+        /// Runs once per process, before this report is first used, so Startup comes first.
+        /// </summary>
+        static frmSFReportSystemCount()
+        {
+            ZalnefenBrinoZa.Startup();
+        }
+    }
+}

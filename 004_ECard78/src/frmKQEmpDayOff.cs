@@ -1,0 +1,26 @@
+using ECard78.OptionModel;
+using ECard78.BLL;
+using ECard78.DAL;
+using System.Windows.Forms;
+using ECard78.Model;
+using FrameECard.BLL;
+using FrameECard.Setting;
+
+namespace ECard78
+{
+    /// <summary>
+    /// 假期管理（含请假及销假）
+    /// </summary>
+    public class frmKQEmpDayOff : frmBaseMDIChildReport
+    {
+
+        /// <summary>
+        /// Runs once, before the first leave screen is built, so the framework is ready for its
+        /// report base.
+        /// </summary>
+        static frmKQEmpDayOff()
+        {
+            ZalnefenBrinoZa.Startup();//freme窗体程序集路径初始化
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Windows.Forms;
+using ECard78;
+using FrameECard.BLL;
+
+namespace ECard78
+{
+    /// <summary>
+    /// Report screen for missed-punch records.
+    /// </summary>
+    public class frmKQEmpSignCard : frmBaseMDIChildReport
+    {
+        /// <summary>
+        /// Set up the shared framework once, before first use.
+        /// </summary>
+        static frmKQEmpSignCard()
+        {
+            ZalnefenBrinoZa.Startup();
+        }
+    }
+}

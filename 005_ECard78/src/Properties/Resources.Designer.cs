@@ -1,0 +1,26 @@
+namespace ECard78.Properties
+{
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+	internal class Resources
+	{
+		private static global::System.Resources.ResourceManager resourceMan;
+
+		private static global::System.Globalization.CultureInfo resourceCulture;
+
+		static Resources()
+		{
+			global::ZalnefenBrinoZa.Startup();
+		}
+
+		internal Resources()
+		{
+		}
+
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		internal static void set_Culture(global::System.Globalization.CultureInfo value)
+		{
+			Resources.resourceCulture = value;
+		}
+	}
+}

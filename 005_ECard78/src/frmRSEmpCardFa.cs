@@ -1,0 +1,27 @@
+using ECard78.Properties;
+using System;
+using System.Windows.Forms;
+
+namespace ECard78
+{
+	public partial class frmRSEmpCardFa : frmBaseForm
+	{
+		/// <summary>
+		/// Starts the form's routine with the flag set to true.
+		/// </summary>
+		private void HandleStart(object sender, EventArgs e)
+		{
+			Oll0lOl01O1(true);
+		}
+
+		private void HandleClose(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		static frmRSEmpCardFa()
+		{
+			ZalnefenBrinoZa.Startup();
+		}
+	}
+}

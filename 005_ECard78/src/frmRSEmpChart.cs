@@ -1,0 +1,16 @@
+using MaxFormModules;
+using System.Windows.Forms;
+
+namespace ECard78
+{
+	public class frmRSEmpChart : frmBaseMDIChildReportPrint
+	{
+		/// <summary>
+		/// Loads the runtime before this form's first use.
+		/// </summary>
+		static frmRSEmpChart()
+		{
+			ZalnefenBrinoZa.Startup();
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using ECard78.Properties;
+using System;
+
+namespace ECard78
+{
+	public partial class frmRSEmpFinger : frmBaseDialog
+	{
+		/// <summary>
+		/// Detaches the grid's data source so it no longer holds the previous rows.
+		/// </summary>
+		private void ClearDataSource(object sender, EventArgs e)
+		{
+			O11O1101.DataSource = null;
+		}
+
+		/// <summary>
+		/// Both handlers share one routine and differ only in the flag they pass.
+		/// </summary>
+		private void HandleTrueAction(object sender, EventArgs e)
+		{
+			OOl001O00(true);
+		}
+
+		private void HandleFalseAction(object sender, EventArgs e)
+		{
+			OOl001O00(false);
+		}
+
+		static frmRSEmpFinger()
+		{
+			ZalnefenBrinoZa.Startup();
+		}
+	}
+}
