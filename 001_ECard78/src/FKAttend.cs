@@ -3,7 +3,6 @@ using System.Security;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using inrfBrinoZa;
 namespace ECard78
 {
 	public partial class FKAttend
@@ -246,6 +245,16 @@ namespace ECard78
 			// Startup runs first, then InitializeStatics, both once per application domain before
 			// any member is used.
 			InitializeStatics();
+		}
+
+		/// <summary>
+		/// No terminal is connected: closed, no handle, no result.
+		/// </summary>
+		private static void InitializeStatics()
+		{
+			OpenFlag = false;
+			HandleIndex = 0;
+			ResultCode = 0;
 		}
 
 		// Properties

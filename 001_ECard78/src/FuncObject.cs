@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Windows.Forms;
-using inrfBrinoZa;
 namespace ECard78
 {
     public class FuncObject

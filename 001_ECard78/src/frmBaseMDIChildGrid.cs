@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using grproLib;
-using inrfBrinoZa;
 namespace ECard78
 {
 	public partial class frmBaseMDIChildGrid : ECard78.frmBaseMDIChild
@@ -30,6 +29,20 @@ namespace ECard78
 		protected void AddColumn(int index, string text, bool readOnly, int width)
 		{
 			this.AddColumn(index, text, readOnly, true, width);
+		}
+
+		/// <summary>
+		/// Inserts a text column at index, with text as its header and data property.
+		/// </summary>
+		protected void AddColumn(int index, string text, bool readOnly, bool visible, int width)
+		{
+			DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
+			column.HeaderText = text;
+			column.DataPropertyName = text;
+			column.ReadOnly = readOnly;
+			column.Visible = visible;
+			column.Width = width;
+			this.dataGrid.Columns.Insert(index, column);
 		}
 
 		protected override void InitForm()

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using grproLib;
-using inrfBrinoZa;
 namespace ECard78
 {
 	/// <summary>
@@ -22,6 +21,30 @@ namespace ECard78
 		protected override void ExecItemEdit()
 		{
 			this.OpenReport(true);
+		}
+
+		/// <summary>
+		/// Asks for a report file and loads it; shows its print preview, or with edit set opens
+		/// the designer on it. Cancelling the dialog does nothing.
+		/// </summary>
+		private void OpenReport(bool edit)
+		{
+			if (this.openFileDialog.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			this.Report.LoadFromFile(this.openFileDialog.FileName);
+			if (edit)
+			{
+				using (frmPubDesign design = new frmPubDesign(this.Report))
+				{
+					design.ShowDialog();
+				}
+			}
+			else
+			{
+				this.Report.PrintPreview(true);
+			}
 		}
 
 		

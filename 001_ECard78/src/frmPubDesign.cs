@@ -2,13 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using grproLib;
-using inrfBrinoZa;
 namespace ECard78
 {
     /// <summary>
     /// Form for designing reports
     /// </summary>
-    public class frmPubDesign : ECard78.frmBaseForm
+    public partial class frmPubDesign : ECard78.frmBaseForm
     {
         private void exitMenuItem_Click(object sender, System.EventArgs e)
         {

@@ -2,13 +2,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using grproLib;
-using inrfBrinoZa;
 namespace ECard78
 {
 	/// <summary>
 	/// 通用查询窗口
 	/// </summary>
-	public class frmPubFind : ECard78.frmBaseDialog
+	public partial class frmPubFind : ECard78.frmBaseDialog
 	{
 
 		private string findTable;

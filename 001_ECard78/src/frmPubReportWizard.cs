@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using inrfBrinoZa;
 namespace ECard78
 {
 	public partial class frmPubReportWizard : ECard78.frmBaseDialog
@@ -18,6 +17,21 @@ namespace ECard78
 		private void btnPrevious_Click(object sender, System.EventArgs e)
 		{
 			this.SwitchPage(false);
+		}
+
+		/// <summary>
+		/// Moves one page on or back, never past the first or last page, then enables Previous
+		/// off the first page and Next off the last.
+		/// </summary>
+		private void SwitchPage(bool next)
+		{
+			int index = this.tabWizard.SelectedIndex + (next ? 1 : -1);
+			if (index >= 0 && index < this.tabWizard.TabCount)
+			{
+				this.tabWizard.SelectedIndex = index;
+			}
+			this.btnPrevious.Enabled = this.tabWizard.SelectedIndex > 0;
+			this.btnNext.Enabled = this.tabWizard.SelectedIndex < this.tabWizard.TabCount - 1;
 		}
 		
 		/// <summary>

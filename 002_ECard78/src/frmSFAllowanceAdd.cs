@@ -1,4 +1,3 @@
-using ZalnefenECard.OperationComponent;
 using System.Windows.Forms;
 
 namespace ECard78

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using ZalnefenECard.OperationComponent;
-using ZalnefenECard.ConnectMachine;
-using ZalnefenECard.BaseSetting;
 
 namespace ECard78
 {

@@ -1,9 +1,8 @@
 using System.Windows.Forms;
-using ZalnefenECard.OperationComponent;
 
 namespace ECard78
 {
-	public partial class frmSFReportOrderTotal : ECard78.frmBaseMDIChildReportPrint
+	public partial class frmSFReportOrderTotal : ECard78.frmBaseReport
     {
         /// <summary>
         /// Runs once per process, before this form is first used, so Startup is called ahead of any

@@ -1,9 +1,8 @@
 using System.Windows.Forms;
-using ZalnefenECard.OperationComponent;
 
 namespace ECard78
 {
-    public partial class frmSFReportRefundmentDetail : ECard78.frmBaseMDIChildReportPrint
+    public partial class frmSFReportRefundmentDetail : ECard78.frmBaseReport
     {
         /// <summary>
         /// Runs once per process, before the first instance or static member of this form is used,

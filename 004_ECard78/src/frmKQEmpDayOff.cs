@@ -1,17 +1,11 @@
-using ECard78.OptionModel;
-using ECard78.BLL;
-using ECard78.DAL;
 using System.Windows.Forms;
-using ECard78.Model;
-using FrameECard.BLL;
-using FrameECard.Setting;
 
 namespace ECard78
 {
     /// <summary>
     /// 假期管理（含请假及销假）
     /// </summary>
-    public class frmKQEmpDayOff : frmBaseMDIChildReport
+    public class frmKQEmpDayOff : frmBaseReport
     {
 
         /// <summary>

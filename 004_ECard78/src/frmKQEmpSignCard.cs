@@ -1,13 +1,12 @@
 using System.Windows.Forms;
 using ECard78;
-using FrameECard.BLL;
 
 namespace ECard78
 {
     /// <summary>
     /// Report screen for missed-punch records.
     /// </summary>
-    public class frmKQEmpSignCard : frmBaseMDIChildReport
+    public class frmKQEmpSignCard : frmBaseReport
     {
         /// <summary>
         /// Set up the shared framework once, before first use.

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using FrameECard.BLL;
 
 namespace ECard78
 {

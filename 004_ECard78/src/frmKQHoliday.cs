@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using ECard78;
-using ECard78.BLL;
-using FrameECard.BLL;
 
 namespace ECard78
 {

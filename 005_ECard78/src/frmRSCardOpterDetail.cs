@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace ECard78
 {
-	public partial class frmRSCardOpterDetail : frmBaseMDIChildReportPrint
+	public partial class frmRSCardOpterDetail : frmBaseReport
 	{
 		/// <summary>
 		/// Typing in the field clears its Tag, so a value cached earlier is dropped.

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace ECard78
 {
-	public class frmRSCardOpterTotal : frmBaseMDIChildReportPrint
+	public class frmRSCardOpterTotal : frmBaseReport
 	{
 		/// <summary>
 		/// Loads the runtime before this form's first use.

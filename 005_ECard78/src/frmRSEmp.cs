@@ -2,7 +2,7 @@ using ECard78.Properties;
 
 namespace ECard78
 {
-	public class frmRSEmp : frmBaseMDIChildReport
+	public class frmRSEmp : frmBaseReport
 	{
 		/// <summary>
 		/// Loads the runtime before this form's first use.

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace ECard78
 {
-	public class frmRSEmpCardBlack : frmBaseDialog
+	public partial class frmRSEmpCardBlack : frmBaseDialog
 	{
 		/// <summary>
 		/// Each tree selection hands the newly selected node to SelectTreeNode.
@@ -11,6 +11,18 @@ namespace ECard78
 		private void OnTreeAfterSelect(object sender, TreeViewEventArgs e)
 		{
 			SelectTreeNode(e.Node);
+		}
+
+		/// <summary>
+		/// Ticks the node and every node beneath it.
+		/// </summary>
+		private void SelectTreeNode(TreeNode node)
+		{
+			node.Checked = true;
+			foreach (TreeNode child in node.Nodes)
+			{
+				this.SelectTreeNode(child);
+			}
 		}
 
 		static frmRSEmpCardBlack()

@@ -19,6 +19,14 @@ namespace ECard78
 			Close();
 		}
 
+		/// <summary>
+		/// The run that Start begins. This source holds no line of what that run does, so none is
+		/// made up here.
+		/// </summary>
+		private void O1ll01O1001(bool start)
+		{
+		}
+
 		static frmRSEmpCardFill()
 		{
 			ZalnefenBrinoZa.Startup();

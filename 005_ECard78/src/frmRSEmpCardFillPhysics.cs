@@ -19,6 +19,14 @@ namespace ECard78
 			Close();
 		}
 
+		/// <summary>
+		/// The run that Start begins. This source holds no line of what that run does, so none is
+		/// made up here.
+		/// </summary>
+		private void OOO1l01Ol00(bool start)
+		{
+		}
+
 		static frmRSEmpCardFillPhysics()
 		{
 			ZalnefenBrinoZa.Startup();

@@ -1,9 +1,8 @@
-using MaxFormModules;
 using System.Windows.Forms;
 
 namespace ECard78
 {
-	public class frmRSEmpChart : frmBaseMDIChildReportPrint
+	public class frmRSEmpChart : frmBaseReport
 	{
 		/// <summary>
 		/// Loads the runtime before this form's first use.

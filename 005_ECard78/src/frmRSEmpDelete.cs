@@ -2,7 +2,7 @@ using ECard78.Properties;
 
 namespace ECard78
 {
-	public class frmRSEmpDelete : frmBaseMDIChildReport
+	public class frmRSEmpDelete : frmBaseReport
 	{
 		/// <summary>
 		/// Loads the runtime before this form's first use.

@@ -1,5 +1,6 @@
 using ECard78.Properties;
 using System;
+using System.Windows.Forms;
 
 namespace ECard78
 {
@@ -24,6 +25,17 @@ namespace ECard78
 		private void HandleFalseAction(object sender, EventArgs e)
 		{
 			OOl001O00(false);
+		}
+
+		/// <summary>
+		/// Sets the check box of every terminal row to the flag: true ticks all, false clears all.
+		/// </summary>
+		private void OOl001O00(bool check)
+		{
+			foreach (DataGridViewRow row in this.gridMachine.Rows)
+			{
+				row.Cells[this.colSelect.Index].Value = check;
+			}
 		}
 
 		static frmRSEmpFinger()
