@@ -3,7 +3,7 @@ namespace ECard78
 	/// <summary>
 	/// Base of the dialogs.
 	/// </summary>
-	public class frmBaseDialog : ECard78.frmBaseForm
+	public class frmBaseDialog : frmBaseForm
 	{
 		static frmBaseDialog()
 		{

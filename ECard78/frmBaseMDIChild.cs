@@ -5,7 +5,7 @@ namespace ECard78
 	/// <summary>
 	/// Base of the MDI child screens: a tool strip with Print and Edit, and InitForm on load.
 	/// </summary>
-	public class frmBaseMDIChild : ECard78.frmBaseForm
+	public class frmBaseMDIChild : frmBaseForm
 	{
 		public frmBaseMDIChild()
 		{

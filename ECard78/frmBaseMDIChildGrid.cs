@@ -3,11 +3,11 @@ using System.Windows.Forms;
 using grproLib;
 namespace ECard78
 {
-	public partial class frmBaseMDIChildGrid : ECard78.frmBaseMDIChild
+	public partial class frmBaseMDIChildGrid : frmBaseMDIChild
 	{
 
 		// Methods
-		private void dataGrid_DataError(object sender, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
+		private void dataGrid_DataError(object sender, DataGridViewDataErrorEventArgs e)
 		{
 			// Suppresses the grid's default error dialog for bad cell values.
 			e.Cancel = true;

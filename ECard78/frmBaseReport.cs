@@ -6,7 +6,7 @@ namespace ECard78
 	/// <summary>
 	/// Base class for reports
 	/// </summary>
-	public partial class frmBaseReport : ECard78.frmBaseMDIChildGrid
+	public partial class frmBaseReport : frmBaseMDIChildGrid
 	{
 
 		// Methods

@@ -7,9 +7,9 @@ namespace ECard78
     /// <summary>
     /// Form for designing reports
     /// </summary>
-    public partial class frmPubDesign : ECard78.frmBaseForm
+    public partial class frmPubDesign : frmBaseForm
     {
-        private void exitMenuItem_Click(object sender, System.EventArgs e)
+        private void exitMenuItem_Click(object sender, EventArgs e)
         {
             // Exit goes through Close, so the form's normal closing events still run.
             Close();

@@ -7,7 +7,7 @@ namespace ECard78
 	/// <summary>
 	/// 通用查询窗口
 	/// </summary>
-	public partial class frmPubFind : ECard78.frmBaseDialog
+	public partial class frmPubFind : frmBaseDialog
 	{
 
 		private string findTable;
@@ -16,7 +16,7 @@ namespace ECard78
 		public string OrderBy;
 		// Methods
 		
-		private void gridCondition_DataError(object sender, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
+		private void gridCondition_DataError(object sender, DataGridViewDataErrorEventArgs e)
 		{
 			// Handling this event stops the grid from showing its default error dialog for a cell
 			// value it cannot use, such as one missing from a combo list. Setting Cancel keeps
@@ -28,7 +28,7 @@ namespace ECard78
 		/// <summary>
 		/// Handled the same way as gridCondition, for the sort grid.
 		/// </summary>
-		private void gridSort_DataError(object sender, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
+		private void gridSort_DataError(object sender, DataGridViewDataErrorEventArgs e)
 		{
 			e.Cancel = true;
 		}
@@ -50,7 +50,7 @@ namespace ECard78
         /// <summary>
         /// Field types use the Grid++Report GRFieldType enumeration.
         /// </summary>
-        private List<grproLib.GRFieldType> fieldTypes;
+        private List<GRFieldType> fieldTypes;
         private string conditionText;
         private string sortText;
         private IContainer components;

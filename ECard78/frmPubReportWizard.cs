@@ -3,10 +3,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 namespace ECard78
 {
-	public partial class frmPubReportWizard : ECard78.frmBaseDialog
+	public partial class frmPubReportWizard : frmBaseDialog
 	{
 		// Methods
-		private void btnNext_Click(object sender, System.EventArgs e)
+		private void btnNext_Click(object sender, EventArgs e)
 		{
 			// Next and Previous share SwitchPage and differ only in the flag: true from Next,
 			// false from Previous.
@@ -14,7 +14,7 @@ namespace ECard78
 		}
 
 		
-		private void btnPrevious_Click(object sender, System.EventArgs e)
+		private void btnPrevious_Click(object sender, EventArgs e)
 		{
 			this.SwitchPage(false);
 		}

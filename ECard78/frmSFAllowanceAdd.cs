@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace ECard78
 {
-    public class frmSFAllowanceAdd : ECard78.frmBaseDialog
+    public class frmSFAllowanceAdd : frmBaseDialog
     {
         /// <summary>
         /// Runs once per process, before this dialog is first used, so Startup comes first.

@@ -1,6 +1,6 @@
 namespace ECard78
 {
-    public class frmSFAllowanceClear : ECard78.frmBaseDialog
+    public class frmSFAllowanceClear : frmBaseDialog
     {
         /// <summary>
         /// Runs once per process, before this dialog is first used, so Startup comes first.

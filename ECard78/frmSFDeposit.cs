@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace ECard78
 {
-    public class frmSFDeposit : ECard78.frmBaseDialog
+    public class frmSFDeposit : frmBaseDialog
     {
         /// <summary>
         /// Runs once per process, before this dialog is first used, so Startup is called ahead of

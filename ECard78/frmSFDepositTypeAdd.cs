@@ -1,6 +1,6 @@
 namespace ECard78
 {
-    public class frmSFDepositTypeAdd : ECard78.frmBaseDialog
+    public class frmSFDepositTypeAdd : frmBaseDialog
     {
         /// <summary>
         /// Runs once per process, before this dialog is first used, so Startup comes first.

@@ -3,7 +3,7 @@ namespace ECard78
     /// <summary>
     /// Base of the terminal screens.
     /// </summary>
-    public class frmSFMacBase : ECard78.frmBaseMDIChildGrid
+    public class frmSFMacBase : frmBaseMDIChildGrid
     {
         static frmSFMacBase()
         {

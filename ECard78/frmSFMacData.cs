@@ -1,6 +1,6 @@
 namespace ECard78
 {
-    public class frmSFMacData : ECard78.frmSFMacBase
+    public class frmSFMacData : frmSFMacBase
     {
         /// <summary>
         /// Runs once per process, before this form is first used, so Startup comes first.

@@ -1,6 +1,6 @@
 namespace ECard78
 {
-    public class frmSFMacPrintTitle : ECard78.frmBaseDialog
+    public class frmSFMacPrintTitle : frmBaseDialog
     {
         /// <summary>
         /// Runs once per process, before this dialog is first used, so Startup comes first.

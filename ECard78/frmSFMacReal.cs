@@ -1,6 +1,6 @@
 namespace ECard78
 {
-    public class frmSFMacReal : ECard78.frmSFMacBase
+    public class frmSFMacReal : frmSFMacBase
     {
         /// <summary>
         /// Runs once per process, before this form is first used, so Startup comes first.

@@ -1,6 +1,6 @@
 namespace ECard78
 {
-    public class frmSFProducts : ECard78.frmBaseReport
+    public class frmSFProducts : frmBaseReport
     {
         /// <summary>
         /// Runs once per process, before this form is first used, so Startup comes first.

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace ECard78
 {
-    public class frmSFReportCustom : ECard78.frmBaseReport
+    public class frmSFReportCustom : frmBaseReport
     {
         /// <summary>
         /// Runs once per process, before this report is first used, so Startup comes first.

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace ECard78
 {
-    public partial class frmSFReportProductTotal : ECard78.frmBaseReport
+    public partial class frmSFReportProductTotal : frmBaseReport
     {
         /// <summary>
         /// Runs once per process, before this form is first used, so Startup is called ahead of any
@@ -16,7 +16,7 @@ namespace ECard78
         #region 控件营销类型
         //控件营销类型
 
-        private void txtPMode_KeyPress(object sender , System.Windows.Forms.KeyPressEventArgs e)
+        private void txtPMode_KeyPress(object sender , KeyPressEventArgs e)
         {
             this.txtPModeID.Tag = null;
         }
@@ -28,7 +28,7 @@ namespace ECard78
         /// Unlike the other handlers, this clears the Tag of the brand box itself, not of a
         /// separate ID control.
         /// </summary>
-        private void txtPBrand_KeyPress(object sender , System.Windows.Forms.KeyPressEventArgs e)
+        private void txtPBrand_KeyPress(object sender , KeyPressEventArgs e)
         {
             this.txtPBrand.Tag = null;
         }
@@ -37,7 +37,7 @@ namespace ECard78
         /// <summary>
         /// Typing in the vender box discards any value held in txtVenderCode.Tag.
         /// </summary>
-        private void txtVender_KeyPress(object sender , System.Windows.Forms.KeyPressEventArgs e)
+        private void txtVender_KeyPress(object sender , KeyPressEventArgs e)
         {
             this.txtVenderCode.Tag = null;
         }

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace ECard78
 {
-    public partial class frmSFReportRefundmentDetail : ECard78.frmBaseReport
+    public partial class frmSFReportRefundmentDetail : frmBaseReport
     {
         /// <summary>
         /// Runs once per process, before the first instance or static member of this form is used,
@@ -17,7 +17,7 @@ namespace ECard78
         /// Any key typed into the operator box clears txtOperatorID.Tag, so a value stored there
         /// earlier no longer stands once the text changes.
         /// </summary>
-        private void txtOperatorGuy_KeyPress(object sender , System.Windows.Forms.KeyPressEventArgs e)
+        private void txtOperatorGuy_KeyPress(object sender , KeyPressEventArgs e)
         {
             this.txtOperatorID.Tag=null;
         }
@@ -26,7 +26,7 @@ namespace ECard78
         /// <summary>
         /// Typing in the saler box discards whatever txtSalerID.Tag held.
         /// </summary>
-        private void txtSaler_KeyPress(object sender , System.Windows.Forms.KeyPressEventArgs e)
+        private void txtSaler_KeyPress(object sender , KeyPressEventArgs e)
         {
             this.txtSalerID.Tag = null;
         }

@@ -1,6 +1,6 @@
 namespace ECard78
 {
-    public class frmSFReportSystemCount : ECard78.frmBaseReport
+    public class frmSFReportSystemCount : frmBaseReport
     {
         /// <summary>
         /// Runs once per process, before this report is first used, so Startup comes first.
