@@ -18,9 +18,12 @@ namespace ECard78.Properties
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-		internal static void set_Culture(global::System.Globalization.CultureInfo value)
+		internal static global::System.Globalization.CultureInfo Culture
 		{
-			Resources.resourceCulture = value;
+			set
+			{
+				Resources.resourceCulture = value;
+			}
 		}
 	}
 }
