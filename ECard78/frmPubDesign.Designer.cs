@@ -16,14 +16,14 @@ namespace ECard78
         private void InitializeComponent()
         {
             this.menuMain = new MenuStrip();
-            this.menuItem1 = new ToolStripMenuItem();
-            this.menuItem7 = new ToolStripMenuItem();
+            this.fileMenuItem = new ToolStripMenuItem();
+            this.exitMenuItem = new ToolStripMenuItem();
             this.designer = new AxgrdesLib.AxGRDesigner();
-            this.menuItem1.Text = "&File";
-            this.menuItem1.DropDownItems.Add(this.menuItem7);
-            this.menuItem7.Text = "E&xit";
-            this.menuItem7.Click += new System.EventHandler(this.exitMenuItem_Click);
-            this.menuMain.Items.Add(this.menuItem1);
+            this.fileMenuItem.Text = "&File";
+            this.fileMenuItem.DropDownItems.Add(this.exitMenuItem);
+            this.exitMenuItem.Text = "E&xit";
+            this.exitMenuItem.Click += new System.EventHandler(this.exitMenuItem_Click);
+            this.menuMain.Items.Add(this.fileMenuItem);
             this.designer.Dock = DockStyle.Fill;
             this.designer.Report = this.report;
             this.Controls.Add(this.designer);

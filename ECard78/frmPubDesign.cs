@@ -35,7 +35,7 @@ namespace ECard78
         private string reportHeader;
         private IContainer components;
         private MenuStrip menuMain;
-        private ToolStripMenuItem menuItem1;
+        private ToolStripMenuItem fileMenuItem;
         private ToolStripMenuItem menuItem2;
         private ToolStripSeparator menuSeparator1;
         private ToolStripMenuItem menuItem3;
@@ -43,7 +43,7 @@ namespace ECard78
         private ToolStripMenuItem menuItem5;
         private ToolStripMenuItem menuItem6;
         private ToolStripSeparator menuSeparator2;
-        private ToolStripMenuItem menuItem7;
+        private ToolStripMenuItem exitMenuItem;
         private ToolStripMenuItem menuItem8;
         private ToolStripMenuItem menuItem9;
         private ToolStripMenuItem menuItem10;

@@ -17,12 +17,12 @@ namespace ECard78
 		/// <summary>
 		/// Both handlers share one routine and differ only in the flag they pass.
 		/// </summary>
-		private void HandleTrueAction(object sender, EventArgs e)
+		private void HandleSelectAll(object sender, EventArgs e)
 		{
 			O00O0OOl0(true);
 		}
 
-		private void HandleFalseAction(object sender, EventArgs e)
+		private void HandleSelectNone(object sender, EventArgs e)
 		{
 			O00O0OOl0(false);
 		}

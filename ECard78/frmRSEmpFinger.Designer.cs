@@ -32,10 +32,10 @@ namespace ECard78
 			this.btnClear.Click += new System.EventHandler(this.ClearDataSource);
 			this.btnSelectAll.Text = "Select All";
 			this.btnSelectAll.Location = new Point(336, 316);
-			this.btnSelectAll.Click += new System.EventHandler(this.HandleTrueAction);
+			this.btnSelectAll.Click += new System.EventHandler(this.HandleSelectAll);
 			this.btnSelectNone.Text = "Select None";
 			this.btnSelectNone.Location = new Point(424, 316);
-			this.btnSelectNone.Click += new System.EventHandler(this.HandleFalseAction);
+			this.btnSelectNone.Click += new System.EventHandler(this.HandleSelectNone);
 			this.ClientSize = new Size(584, 348);
 			this.Controls.AddRange(new Control[] { this.O11O1101, this.gridMachine, this.btnClear, this.btnSelectAll, this.btnSelectNone });
 		}

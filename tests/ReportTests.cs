@@ -49,7 +49,7 @@ namespace ECard78.Tests
 				{
 					designer = design;
 					shown = Ui.Field<TextBox>(design, "designer").Text;
-					Ui.Field<ToolStripMenuItem>(design, "menuItem7").PerformClick();
+					Ui.Field<ToolStripMenuItem>(design, "exitMenuItem").PerformClick();
 				});
 				Ui.ClickTool(form, "Edit");
 				Assert.IsType<frmPubDesign>(designer);
